@@ -347,9 +347,9 @@ namespace DordeZa
             this.iniPath = iniPathTemp + iniFileTemp;
             this.iniPath_PreSet = iniPathTemp + iniPath_Preset_FileTemp;
 
-            // Windows file names ignore case, so this check and iniPath's ".ini" refer to the same
-            // file.
-            if (!file_exist("SvkPosCfg.INI"))
+            // This check reads the same name as iniPath, so it finds the file on file systems that
+            // tell case apart too.
+            if (!file_exist("SvkPosCfg.ini"))
             {
                 MessageBox.Show("SvkPosCfg.INI 파일이 없습니다.\r\n초기화 버튼 및 설정 저장으로 파일을 생성하여 주시기 바랍니다.");
                 try
