@@ -87,6 +87,15 @@ static const char *parse(const char *p, const char *end, Line *l)
     return l->next;
 }
 
+/* Copies at most size - 1 characters and a NUL; returns the count copied. */
+static int copy(char *buf, int size, const char *s, int n)
+{
+    if (n > size - 1) n = size - 1;
+    memcpy(buf, s, n);
+    buf[n] = 0;
+    return n;
+}
+
 /* Copies a NUL-separated list into buf with its final NUL; a list that doesn't fit is cut and
    the call returns size - 2. */
 static int pack(char *buf, int size, const char *list, int total)
@@ -121,10 +130,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
             total += (int)(l.name_end - l.name);
             list[total++] = 0;
         } else if (key && in_section && l.is_key && same(l.name, l.name_end, key)) {
-            int n = (int)(l.value_end - l.value);
-            if (n > size - 1) n = size - 1;
-            memcpy(buf, l.value, n);
-            buf[n] = 0;
+            int n = copy(buf, size, l.value, (int)(l.value_end - l.value));
             free(list);
             free(data);
             return n;
@@ -140,11 +146,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     free(list);
 
     if (!def) def = "";
-    int n = (int)strlen(def);
-    if (n > size - 1) n = size - 1;
-    memcpy(buf, def, n);
-    buf[n] = 0;
-    return n;
+    return copy(buf, size, def, (int)strlen(def));
 }
 
 /* Returns long because the editor declares it so; non-zero on success. */
