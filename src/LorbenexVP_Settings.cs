@@ -328,12 +328,12 @@ namespace DordeZa
             label_Version.Text = "Version - LorbenexVP v" + vvv;
 
 
-            // The editor only runs next to the agent executable. Without it the message appears
-            // and the constructor stops before either path is set.
+            // The editor only runs next to the agent executable. Without it the message appears,
+            // the constructor stops before either path is set, and the form closes once loaded.
             if (!file_exist("LorbenexVP.exe"))
             {
                 MessageBox.Show("LorbenexVP.exe 파일이 없습니다. \r\n종료 합니다.");
-                this.Close();
+                this.Load += (sender, e) => this.Close();
                 return;
             }
 

@@ -11,11 +11,7 @@ namespace DordeZa
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            LorbenexVP_Settings form = new LorbenexVP_Settings();
-            // Without LorbenexVP.exe the constructor shows its message and closes the form, which
-            // disposes it; the program then ends as the message says.
-            if (!form.IsDisposed)
-                Application.Run(form);
+            Application.Run(new LorbenexVP_Settings());
         }
     }
 }

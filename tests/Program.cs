@@ -46,7 +46,7 @@ namespace DordeZa.Tests
                 Test("a hospital entry applies its profile and clears the radios", Hospital),
                 Test("로그 ON / OFF set LOG_FLAG", Log_Radios),
                 Test("설정파일 실행 shows the shell's error as a message", Open_Ini),
-                Test("no LorbenexVP.exe: message, form disposed", No_Agent),
+                Test("no LorbenexVP.exe: message, the run form closes", No_Agent),
                 Test("no SvkPosCfg.ini: message, empty file made", No_Ini),
                 Test("no [CONFIG]: message", No_Config),
                 Test("no preset file: message", No_Preset),
@@ -218,7 +218,9 @@ namespace DordeZa.Tests
             File.Move(agent, agent + ".away");
             try
             {
+                // The program runs the form it made; it closes itself once loaded.
                 LorbenexVP_Settings form = new LorbenexVP_Settings();
+                Application.Run(form);
                 True(form.IsDisposed, "form disposed");
                 True(Dialogs.Single().StartsWith("LorbenexVP.exe 파일이 없습니다."), "message");
             }
