@@ -68,8 +68,6 @@ namespace DordeZa
 
                 if (size < maxsize - 2)
                 {
-                    string[] Sections = new string[maxsize];
-
                     // The returned count leaves out only the list's final terminator, so the last
                     // name's own NUL is still inside it. Dropping one byte keeps Split from adding
                     // an empty trailing entry. For example, sections CONFIG and CATINFO arrive as
@@ -77,7 +75,7 @@ namespace DordeZa
                     // names. An empty file gives size 0 and a one-element array holding an empty
                     // string, never an empty array. Bytes above 127 decode as '?', so only ASCII
                     // names come back intact.
-                    Sections = System.Text.Encoding.ASCII.GetString(bytes, 0, size - (size > 0 ? 1 : 0)).Split('\0');
+                    string[] Sections = System.Text.Encoding.ASCII.GetString(bytes, 0, size - (size > 0 ? 1 : 0)).Split('\0');
 
                     return Sections;
                 }
@@ -97,8 +95,7 @@ namespace DordeZa
                 // if the buffer was large enough to hold the complete results, we return them.
                 if (size < maxsize - 2)
                 {
-                    string[] entries = new string[maxsize];
-                    entries = System.Text.Encoding.ASCII.GetString(bytes, 0, size - (size > 0 ? 1 : 0)).Split('\0');
+                    string[] entries = System.Text.Encoding.ASCII.GetString(bytes, 0, size - (size > 0 ? 1 : 0)).Split('\0');
                     return entries;
                 }
             }
@@ -320,9 +317,6 @@ namespace DordeZa
         {
             InitializeComponent();
 
-            System.Reflection.Assembly mainAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-            System.Reflection.AssemblyName assemblyName = mainAssembly.GetName();
-            Version ver = assemblyName.Version;
             string vvv = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
             // The label shows the executing assembly's version, not the version of LorbenexVP.exe.
             label_Version.Text = "Version - LorbenexVP v" + vvv;
@@ -340,7 +334,7 @@ namespace DordeZa
             // Paths are built from the executable's folder, not the working directory, so a
             // shortcut with a different start folder still edits the right file.
             FileInfo info = new FileInfo(Application.ExecutablePath);
-            string iniPathTemp = info.Directory.FullName.ToString();
+            string iniPathTemp = info.Directory.FullName;
             string iniFileTemp = "\\SvkPosCfg.ini";
             // The preset file has no extension, and file_exist looks it up by this exact name.
             string iniPath_Preset_FileTemp = "\\SvkPosCfg_preset";
@@ -389,7 +383,7 @@ namespace DordeZa
             // Values longer than 254 characters come back truncated. A missing key or section
             // returns the empty default, and because the return count is ignored, a missing key
             // looks the same as an empty value.
-            int i = GetPrivateProfileString(Section, Key, "", temp, 255, path);
+            GetPrivateProfileString(Section, Key, "", temp, 255, path);
             return temp.ToString();
 
         }
@@ -414,7 +408,7 @@ namespace DordeZa
         /// </summary>
         public bool file_exist(string file_name) {
             FileInfo info = new FileInfo(Application.ExecutablePath);
-            string aaa = info.Directory.FullName.ToString();
+            string aaa = info.Directory.FullName;
             string iniFilePath = "\\" + file_name;
 
             if (File.Exists(aaa + iniFilePath))
@@ -441,7 +435,6 @@ namespace DordeZa
                 ini_section_item = GetEntryNames("CONFIG", this.iniPath);
 
                 int sec_Length = ini_section.Length;
-                int sec_Item_Length = ini_section_item.Length;
 
                 for (int i = 0; i < sec_Length; i++)
                 {
@@ -460,7 +453,6 @@ namespace DordeZa
                 ini_section_item_catInfo = GetEntryNames("CATINFO", this.iniPath);
 
                 int sec_Length = ini_section_catInfo.Length;
-                int sec_Item_Length = ini_section_item_catInfo.Length;
 
                 for (int i = 0; i < sec_Length; i++)
                 {
@@ -613,8 +605,6 @@ namespace DordeZa
             //Set Default Data
             string[] row0;
             
-            int config_item_Rank = this.Config_Items_3D.Rank;
-
             int Config_Items_Length = this.Config_Items_3D.Length;
             // 147 cells / 3 = 49 rows. The same variable is reused below for CATINFO: 24 / 3 = 8.
             Config_Items_Length = Config_Items_Length / 3;
@@ -633,7 +623,6 @@ namespace DordeZa
             }
 
             this.dataGridView_selfTran.Rows.Clear();
-            int catInfo_item_Rank = this.CATINFO_Items_3D.Rank;
 
             Config_Items_Length = this.CATINFO_Items_3D.Length;
             Config_Items_Length = Config_Items_Length / 3;
