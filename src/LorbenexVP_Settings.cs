@@ -317,9 +317,9 @@ namespace DordeZa
         {
             InitializeComponent();
 
-            string vvv = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            string version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
             // The label shows the executing assembly's version, not the version of LorbenexVP.exe.
-            label_Version.Text = "Version - LorbenexVP v" + vvv;
+            label_Version.Text = "Version - LorbenexVP v" + version;
 
 
             // The editor only runs next to the agent executable. Without it the message appears,
@@ -408,10 +408,10 @@ namespace DordeZa
         /// </summary>
         public bool file_exist(string file_name) {
             FileInfo info = new FileInfo(Application.ExecutablePath);
-            string aaa = info.Directory.FullName;
+            string exeFolder = info.Directory.FullName;
             string iniFilePath = "\\" + file_name;
 
-            if (File.Exists(aaa + iniFilePath))
+            if (File.Exists(exeFolder + iniFilePath))
                 return true;
             else
                 return false;
