@@ -13,7 +13,7 @@ namespace DordeZa
 {
     public partial class LorbenexVP_Settings : Form
     {
-        #region PropertieS
+        #region Properties
 
         [DllImport("kernel32.dll")]
         static extern int GetPrivateProfileString(string section, string key, string def, System.Text.StringBuilder retVal, int size, string filePath);
@@ -557,7 +557,7 @@ namespace DordeZa
 
         #endregion
 
-        #region Evnet Method
+        #region Event Method
 
 
         private void Set_Save_Click(object sender, EventArgs e)
